@@ -11,18 +11,14 @@ using clsMAKER;
 using clsSIIRE;
 using clsEOSCD;
 using clsSETMF;
-using clsSYOHN_KC;
 using clsSSYOHN;
 using clsTANTO;
 using clsMIXMT;
 using clsTAXMF;
-using clsSYOHNPR_KC;
-using ClsLASTSIIRE;
 using cls共通処理;
 using GrapeCity.Win.MultiRow;
 using NnsTextBox;
 using Oracle.DataAccess.Client;
-using Oracle.DataAccess.Types;
 
 
 namespace H1210KC

@@ -67,14 +67,13 @@ namespace H1210KC
                 // セットﾏｽﾀｰ登録用SQL文編集
                 strSQL = "";
                 // All set components for the product in this store are deleted first, on every
-                // type, so a change or delete leaves no components and only a new registration
-                // writes them again.
+                // type; a new registration and a change write them again from the screen.
                 ModH1210KC_Main.gobjSetmf.Subセット物_削除_SQL_ALL(ref strSQL);
 
                 if (ModH1210KC_Main.gobjSetmf.FncSQL_write_Exec_No(strSQL))
                 {
-                    // 新規登録の場合、セットﾏｽﾀデータ追加
-                    if (intType == 1)
+                    // 新規登録・変更の場合、セットﾏｽﾀデータ追加
+                    if (intType == 1 | intType == 2)
                     {
                         // S55.2.9 ADD START
                         if (ModH1210KC_Main.gintSetKubn == 1)
@@ -167,9 +166,8 @@ namespace H1210KC
                     objSetmf.mudtSETMF[0].mstrPGMID = ModH1210KC_Main.gstrPGMID;
                     strSQL = "";
                     objSetmf.Subセット物_新規_SQL(ref strSQL);
-                    // Each insert overwrites the result, so a failed row followed by a successful
-                    // one returns true; only the last written row decides the outcome.
-                    Fncセットマスター_Item = objSetmf.FncSQL_write_Exec_No(strSQL);
+                    // A failed row makes the result false even when a later row succeeds.
+                    Fncセットマスター_Item = objSetmf.FncSQL_write_Exec_No(strSQL) & Fncセットマスター_Item;
                 }
             }
 
@@ -200,13 +198,13 @@ namespace H1210KC
             objEoscd.mlngJAN = ModH1210KC_Main.glngJAN;
             strSQL = "";
             // All supplier item codes for this product and store are deleted first, on every type;
-            // only a new registration adds rows back.
+            // a new registration and a change add the screen's rows back.
             objEoscd.Sub仕入単品_削除_商品_SQL(ref strSQL);
             if (objEoscd.FncSQL_write_Exec_No(strSQL))
             {
-                if (intType == 1)
+                if (intType == 1 | intType == 2)
                 {
-                    // 新規登録の場合
+                    // 新規登録・変更の場合
                     // 仕入単品ｺｰﾄﾞ･仕入先ｺｰﾄﾞの登録
                     // -----------------------------------　１件目
                     if (ModH1210KC_Main.gintMultiTax == 0)
@@ -577,7 +575,7 @@ namespace H1210KC
             #region 親掛率の登録
 
             // The parent row with sub code zero is written only when at least one child row was
-            // stored; its insert result is not checked, so a failure there still returns true.
+            // stored; a failure there returns false.
             if (blnKakeData == true)
             {
                 ModH1210KC_Main.gobjSyritu.sub商品掛率_Clear_All();
@@ -589,7 +587,10 @@ namespace H1210KC
                 ModH1210KC_Main.gobjSyritu.mudtSYRITU[0].mintTNMTNO = ModH1210KC_Main.gintIni端末;
                 ModH1210KC_Main.gobjSyritu.mudtSYRITU[0].mstrPGMID = ModH1210KC_Main.gstrPGMID;
 
-                ModH1210KC_Main.gobjSyritu.FncSYritu_Insert_Sub(intType);
+                if (ModH1210KC_Main.gobjSyritu.FncSYritu_Insert_Sub(intType) == false)
+                {
+                    return false;
+                }
             }
             #endregion
 

@@ -127,6 +127,9 @@ namespace H1210KC
                 case Keys.F3:
                     Sub処理区分(削除);
                     break;
+                case Keys.F10:
+                    Fnc実行処理();
+                    break;
                 case Keys.F12:
                     Close();
                     break;
@@ -171,6 +174,107 @@ namespace H1210KC
             }
             return strRet;
         }
+
+        #region "実行処理"
+        /// <summary>
+        /// 登録（F10）：店舗ごとに発注・セット・仕入単品マスターを処理し、掛率・品番・ログを書く
+        /// </summary>
+        /// <returns>TRUE:正常終了　FALSE:異常終了</returns>
+        private bool Fnc実行処理()
+        {
+            string str処理 = "商品コードの確認";
+            if (Strings.Trim(txt商品.Text) == "" || Information.IsNumeric(txt商品.Text) == false)
+            {
+                MessageBox.Show("商品コードを数字で入力してください。", ModH1210KC_Main.gstrPGMID, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
+            try
+            {
+                ModH1210KC_Main.glngJAN = Conversions.ToLong(txt商品.Text);
+                ModH1210KC_Main.gintSetKubn = (int)Math.Round(Conversion.Val(txtセット物区分.Text));
+                for (int p = 1; p <= ModH1210KC_Main.gintTenpo_Max; p++)
+                {
+                    int intTenpo = ModH1210KC_Main.gudtTenpo[p].intT_CD;
+                    str処理 = "店舗 " + intTenpo.ToString() + " の発注商品マスター";
+                    Sub発注商品_Set();
+                    bool blnOK;
+                    if (mint処理区分 == 1)
+                    {
+                        blnOK = Fnc発注商品マスター処理(1, intTenpo, false);
+                    }
+                    else if (mint処理区分 == 削除)
+                    {
+                        blnOK = Fnc発注商品マスター処理(削除, intTenpo, true);
+                    }
+                    else
+                    {
+                        var objGet = new clsSYOHN_H.mclsSYOHN_H { mcnnMate = ModH1210KC_Main.gobjCommDB.mcnnMate, mobjcommDB = ModH1210KC_Main.gobjCommDB };
+                        objGet.mudtSYOHN_H[0].mintKAISYA = ModH1210KC_Main.gintIni会社;
+                        objGet.mudtSYOHN_H[0].mintTENPO = intTenpo;
+                        objGet.mudtSYOHN_H[0].mlngCD = ModH1210KC_Main.glngJAN;
+                        bool blnGet = objGet.fnc発注商品_get();
+                        blnOK = true;
+                        if (blnGet == false || CheckChangedSyohn_H(intTenpo))
+                            blnOK = Fnc発注商品マスター処理(2, intTenpo, blnGet);
+                    }
+                    if (blnOK)
+                    {
+                        str処理 = "店舗 " + intTenpo.ToString() + " のセットマスター";
+                        blnOK = FncSetMFマスター処理(mint処理区分, intTenpo);
+                    }
+                    if (blnOK)
+                    {
+                        str処理 = "店舗 " + intTenpo.ToString() + " の仕入単品マスター";
+                        blnOK = FncEOSCDマスター処理(mint処理区分, intTenpo);
+                    }
+                    if (blnOK == false)
+                        return Fnc異常終了(str処理);
+                }
+                str処理 = "商品掛率";
+                if (FncSyritu処理(ModH1210KC_Main.glngJAN, txt商品名.Text) == false)
+                    return Fnc異常終了(str処理);
+                str処理 = "品番マスター";
+                if (mint処理区分 != 削除 && Fnc実行処理_品番() == false)
+                    return Fnc異常終了(str処理);
+                SubLOG_WRITE();
+            }
+            catch (InvalidCastException)
+            {
+                return Fnc異常終了(str処理 + "（数値に変換できない入力）");
+            }
+            MessageBox.Show("商品 " + txt商品.Text + " を" + mlbl処理区分.Text + "登録しました。", ModH1210KC_Main.gstrPGMID, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return true;
+        }
+
+        private bool Fnc異常終了(string str処理)
+        {
+            MessageBox.Show(str処理 + "の処理で異常が発生しました。それまでの処理は登録済みです。", ModH1210KC_Main.gstrPGMID, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
+        }
+
+        /// <summary>
+        /// 発注項目を発注商品マスターの構造体に入れる（日付は yyyy/MM/dd を yyyyMMdd に）
+        /// </summary>
+        private void Sub発注商品_Set()
+        {
+            var objSyohn_h = ModH1210KC_Main.gobjSyohn_h;
+            objSyohn_h.mudtSYOHN_H[0].mintHKUBN = (int)Fnc数値(txt発注区分);
+            objSyohn_h.mudtSYOHN_H[0].mintHATEN = (int)Fnc数値(txt発注点);
+            objSyohn_h.mudtSYOHN_H[0].mdblHALOT = (double)Fnc数値(txt発注単位数);
+            objSyohn_h.mudtSYOHN_H[0].mdblTZAIKO = (double)Fnc数値(txt適正在庫);
+            objSyohn_h.mudtSYOHN_H[0].mintHATDATE = (int)Fnc数値(txt発注停止日);
+            objSyohn_h.mudtSYOHN_H[0].mintZHADATE = (int)Fnc数値(txt前回発注日);
+        }
+
+        /// <summary>
+        /// 入力の数値。空欄は0、数値でない入力はInvalidCastException
+        /// </summary>
+        private decimal Fnc数値(TextBox txt)
+        {
+            string strData = Strings.Replace(Strings.Replace(txt.Text, ",", ""), "/", "");
+            return Strings.Trim(strData) == "" ? 0M : Conversions.ToDecimal(strData);
+        }
+        #endregion
 
         #region "名称表示"
         /// <summary>

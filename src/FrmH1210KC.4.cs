@@ -360,7 +360,7 @@ namespace H1210KC
         }
 
         /// <summary>
-        /// 入力された価格の対になる価格を計算する。入力のない場合は何もしない
+        /// 編集された価格の対になる価格を計算する。編集されていない場合は何もしない
         /// </summary>
         private void Sub価格(TextBox txtFrom, TextBox txtTo, TextBox txt税分類, bool blnOut)
         {

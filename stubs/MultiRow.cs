@@ -71,8 +71,6 @@ namespace GrapeCity.Win.MultiRow
 
     public class GcMultiRow : DataGridView
     {
-        private Template mtemplate;
-
         public GcMultiRow()
         {
             AlternatingRowsDefaultCellStyle = new CellStyle(base.AlternatingRowsDefaultCellStyle);
@@ -89,10 +87,8 @@ namespace GrapeCity.Win.MultiRow
 
         public Template Template
         {
-            get { return mtemplate; }
             set
             {
-                mtemplate = value;
                 AutoGenerateColumns = false;
                 Columns.Clear();
                 foreach (var cell in value.Row.Cells)

@@ -1,7 +1,6 @@
 // Stand-in for ODP.NET (Oracle.DataAccess.Client): the connection, command, reader and parameter
 // collection that lib/ calls, each handing on to its Npgsql twin on PostgreSQL. The connection
 // string is Npgsql's; ":NAME" placeholders pass through unchanged, as Npgsql takes them.
-using System.Data;
 using Npgsql;
 
 namespace Oracle.DataAccess.Client
@@ -13,11 +12,6 @@ namespace Oracle.DataAccess.Client
         public OracleConnection(string connectionString)
         {
             mcnn = new NpgsqlConnection(connectionString);
-        }
-
-        public ConnectionState State
-        {
-            get { return mcnn.State; }
         }
 
         public void Open()

@@ -333,7 +333,7 @@ namespace H1210KC
         /// <summary>
         /// 片方の価格からもう片方を計算する（blnOut　TRUE:税抜→税込　FALSE:税込→税抜）
         /// </summary>
-        private void Sub価格計算(TextBox txtFrom, TextBox txtTo, TextBox txt税分類, bool blnOut)
+        private void Sub価格計算(TextBox txtFrom, TextBox txtTo, decimal decTax, bool blnOut)
         {
             string strData = Strings.Replace(txtFrom.Text, ",", "");
             if (Strings.Trim(strData) == "")
@@ -345,7 +345,7 @@ namespace H1210KC
                 decimal decData = Conversions.ToDecimal(Conversion.Val(strData));
                 var objTax = ModH1210KC_Main.gobjTax;
                 objTax.mdecTAXInData = decData;
-                objTax.mintTAX = Convert.ToInt32(Fnc税率(txt税分類));
+                objTax.mintTAX = Convert.ToInt32(decTax);
                 objTax.mintInType = ModH1210KC_Main.gintHasuu;
                 objTax.mintInKeta = 0;
                 if (blnOut)
@@ -365,7 +365,7 @@ namespace H1210KC
         private void Sub価格(TextBox txtFrom, TextBox txtTo, TextBox txt税分類, bool blnOut)
         {
             if (txtFrom.Modified)
-                Sub価格計算(txtFrom, txtTo, txt税分類, blnOut);
+                Sub価格計算(txtFrom, txtTo, Fnc税率(txt税分類), blnOut);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace H1210KC
         private void Sub税分類(TextBox txt税分類, Label lbl税率, Label lbl名称, TextBox txt税抜, TextBox txt税込)
         {
             string strNM = "";
-            decimal decRITU = 0M;
+            decimal decRITU = ModH1210KC_Main.gdecTax;
             lbl税率.Text = "";
             lbl名称.Text = "";
             if (Strings.Trim(txt税分類.Text) != "" && ModH1210KC_Main.gobjTax.Fnc税分類_get(ModH1210KC_Main.gintIni会社, (long)Math.Round(Conversion.Val(txt税分類.Text)), ref strNM, ref decRITU))
@@ -382,7 +382,7 @@ namespace H1210KC
                 lbl税率.Text = Strings.Format(decRITU, "0") + "%";
                 lbl名称.Text = strNM;
             }
-            Sub価格計算(txt税抜, txt税込, txt税分類, true);
+            Sub価格計算(txt税抜, txt税込, decRITU, true);
         }
 
         private void txt税分類1_1_原価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類1_1_原価, lbl税率1_1_原価, lbl税分類名称1_1_原価, txt税抜原価1_1, txt税込原価1_1); }

@@ -386,11 +386,14 @@ namespace H1210KC
         }
 
         private void txt税分類1_1_原価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類1_1_原価, lbl税率1_1_原価, lbl税分類名称1_1_原価, txt税抜原価1_1, txt税込原価1_1); }
+        private void txt税分類2_1_原価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類2_1_原価, lbl税率2_1_原価, lbl税分類名称2_1_原価, txt税抜原価2_1, txt税込原価2_1); }
         private void txt税分類3_1_原価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類3_1_原価, lbl税率3_1_原価, lbl税分類名称3_1_原価, txt税抜原価3_1, txt税込原価3_1); }
         private void txt税分類1_1_売価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類1_1_売価, lbl税率1_1_売価, lbl税分類名称1_1_売価, txt税抜売価1_1, txt税込売価1_1); }
         private void txt税分類1_2_売価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類1_2_売価, lbl税率1_2_売価, lbl税分類名称1_2_売価, txt税抜売価1_2, txt税込売価1_2); }
         private void txt税分類2_1_売価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類2_1_売価, lbl税率2_1_売価, lbl税分類名称2_1_売価, txt税抜売価2_1, txt税込売価2_1); }
+        private void txt税分類2_2_売価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類2_2_売価, lbl税率2_2_売価, lbl税分類名称2_2_売価, txt税抜売価2_2, txt税込売価2_2); }
         private void txt税分類3_1_売価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類3_1_売価, lbl税率3_1_売価, lbl税分類名称3_1_売価, txt税抜売価3_1, txt税込売価3_1); }
+        private void txt税分類3_2_売価_LostFocus(object sender, EventArgs e) { Sub税分類(txt税分類3_2_売価, lbl税率3_2_売価, lbl税分類名称3_2_売価, txt税抜売価3_2, txt税込売価3_2); }
 
         private void txt税抜原価1_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税抜原価1_1, txt税込原価1_1, txt税分類1_1_原価, true); }
         private void txt税込原価1_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税込原価1_1, txt税抜原価1_1, txt税分類1_1_原価, false); }

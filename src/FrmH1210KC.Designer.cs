@@ -277,7 +277,15 @@ namespace H1210KC
             get { return _txt税分類3_2_売価; }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _txt税分類3_2_売価 = value; }
+            set
+            {
+                var evHandler = new EventHandler(txt税分類3_2_売価_LostFocus);
+                if (_txt税分類3_2_売価 != null)
+                    _txt税分類3_2_売価.LostFocus -= evHandler;
+                _txt税分類3_2_売価 = value;
+                if (_txt税分類3_2_売価 != null)
+                    _txt税分類3_2_売価.LostFocus += evHandler;
+            }
         }
 
         private NnsTextBox.NnsTextBox txt税抜売価3_2
@@ -357,7 +365,15 @@ namespace H1210KC
             get { return _txt税分類2_1_原価; }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _txt税分類2_1_原価 = value; }
+            set
+            {
+                var evHandler = new EventHandler(txt税分類2_1_原価_LostFocus);
+                if (_txt税分類2_1_原価 != null)
+                    _txt税分類2_1_原価.LostFocus -= evHandler;
+                _txt税分類2_1_原価 = value;
+                if (_txt税分類2_1_原価 != null)
+                    _txt税分類2_1_原価.LostFocus += evHandler;
+            }
         }
 
         internal virtual System.Windows.Forms.Label lbl税抜原価2
@@ -533,7 +549,15 @@ namespace H1210KC
             get { return _txt税分類2_2_売価; }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _txt税分類2_2_売価 = value; }
+            set
+            {
+                var evHandler = new EventHandler(txt税分類2_2_売価_LostFocus);
+                if (_txt税分類2_2_売価 != null)
+                    _txt税分類2_2_売価.LostFocus -= evHandler;
+                _txt税分類2_2_売価 = value;
+                if (_txt税分類2_2_売価 != null)
+                    _txt税分類2_2_売価.LostFocus += evHandler;
+            }
         }
 
         private NnsTextBox.NnsTextBox txt税抜売価2_2

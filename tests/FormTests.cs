@@ -124,6 +124,13 @@ namespace H1210KC.Tests
             Assert.Equal("10%,標準税率,1,098", Frm.Txt("lbl税率2_1_売価") + "," + Frm.Txt("lbl税分類名称2_1_売価") + "," + Frm.Txt("txt税込売価2_1"));
             Frm.Input("txt税分類2_1_売価", "");
             Assert.Equal(",,1,078", Frm.Txt("lbl税率2_1_売価") + "," + Frm.Txt("lbl税分類名称2_1_売価") + "," + Frm.Txt("txt税込売価2_1"));
+            foreach (var n in new[] { "2_1_原価", "2_2_売価", "3_2_売価" })
+            {
+                var pair = n.Substring(4) + n.Substring(0, 3);
+                Frm.Input("txt税抜" + pair, "1000");
+                Frm.Input("txt税分類" + n, "1");
+                Assert.Equal("10%,標準税率,1,100", Frm.Txt("lbl税率" + n) + "," + Frm.Txt("lbl税分類名称" + n) + "," + Frm.Txt("txt税込" + pair));
+            }
         }
 
         [Fact]

@@ -40,12 +40,12 @@ namespace H1210KC
             {
                 if (_txt仕入先1_0 != null)
                 {
-                    ((Control)_txt仕入先1_0).LostFocus -= txt仕入先１_0_LostFocus;
+                    ((Control)_txt仕入先1_0).LostFocus -= txt仕入先1_0_LostFocus;
                 }
                 _txt仕入先1_0 = value;
                 if (_txt仕入先1_0 != null)
                 {
-                    ((Control)_txt仕入先1_0).LostFocus += txt仕入先１_0_LostFocus;
+                    ((Control)_txt仕入先1_0).LostFocus += txt仕入先1_0_LostFocus;
                 }
             }
         }

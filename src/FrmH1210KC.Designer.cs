@@ -127,7 +127,7 @@ namespace H1210KC
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var evHandler = new EventHandler(txt税抜原価1_3_LostFocus);
+                var evHandler = new EventHandler(txt税抜原価3_1_LostFocus);
                 if (_txt税抜原価3_1 != null)
                     _txt税抜原価3_1.LostFocus -= evHandler;
                 _txt税抜原価3_1 = value;
@@ -607,7 +607,7 @@ namespace H1210KC
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var evHandler = new EventHandler(txt仕入先３_LostFocus);
+                var evHandler = new EventHandler(txt仕入先3_LostFocus);
                 if (_txt仕入先3 != null)
                     _txt仕入先3.LostFocus -= evHandler;
                 _txt仕入先3 = value;
@@ -647,7 +647,7 @@ namespace H1210KC
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var evHandler = new EventHandler(txt仕入先２_LostFocus);
+                var evHandler = new EventHandler(txt仕入先2_LostFocus);
                 if (_txt仕入先2 != null)
                     _txt仕入先2.LostFocus -= evHandler;
                 _txt仕入先2 = value;

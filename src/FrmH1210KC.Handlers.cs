@@ -297,12 +297,12 @@ namespace H1210KC
             return Fnc名称(txtCD, (intKaisya, lngCD) => ModH1210KC_Main.gobjSname.Fnc名称_get(intKaisya, strSBT, lngCD));
         }
 
-        private void txt仕入先１_LostFocus(object sender, EventArgs e) { txt仕入先名1.Text = Fnc仕入先名(txt仕入先1); }
-        private void txt仕入先２_LostFocus(object sender, EventArgs e) { txt仕入先名2.Text = Fnc仕入先名(txt仕入先2); }
-        private void txt仕入先３_LostFocus(object sender, EventArgs e) { txt仕入先名3.Text = Fnc仕入先名(txt仕入先3); }
-        private void txt仕入先１_0_LostFocus(object sender, EventArgs e) { txt仕入先名1_0.Text = Fnc仕入先名(txt仕入先1_0); }
-        private void txt仕入先２_0_LostFocus(object sender, EventArgs e) { txt仕入先名2_0.Text = Fnc仕入先名(txt仕入先2_0); }
-        private void txt仕入先３_0_LostFocus(object sender, EventArgs e) { txt仕入先名3_0.Text = Fnc仕入先名(txt仕入先3_0); }
+        private void txt仕入先1_LostFocus(object sender, EventArgs e) { txt仕入先名1.Text = Fnc仕入先名(txt仕入先1); }
+        private void txt仕入先2_LostFocus(object sender, EventArgs e) { txt仕入先名2.Text = Fnc仕入先名(txt仕入先2); }
+        private void txt仕入先3_LostFocus(object sender, EventArgs e) { txt仕入先名3.Text = Fnc仕入先名(txt仕入先3); }
+        private void txt仕入先1_0_LostFocus(object sender, EventArgs e) { txt仕入先名1_0.Text = Fnc仕入先名(txt仕入先1_0); }
+        private void txt仕入先2_0_LostFocus(object sender, EventArgs e) { txt仕入先名2_0.Text = Fnc仕入先名(txt仕入先2_0); }
+        private void txt仕入先3_0_LostFocus(object sender, EventArgs e) { txt仕入先名3_0.Text = Fnc仕入先名(txt仕入先3_0); }
         private void txtメーカー_LostFocus(object sender, EventArgs e) { txtメーカー名.Text = Fnc名称(txtメーカー, ModH1210KC_Main.gobjMaker.Fncメーカー名_get); }
         private void txt部門_LostFocus(object sender, EventArgs e) { lbl部門名.Text = Fnc名称(txt部門, ModH1210KC_Main.gobjBumon.Fnc部門名_get); }
         private void txtクラス_LostFocus(object sender, EventArgs e) { lblクラス名.Text = Fnc名称(txtクラス, ModH1210KC_Main.gobjClass.Fncクラス名_get); }
@@ -399,9 +399,9 @@ namespace H1210KC
         private void txt税込原価1_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税込原価1_1, txt税抜原価1_1, txt税分類1_1_原価, false); }
         private void txt税抜原価2_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税抜原価2_1, txt税込原価2_1, txt税分類2_1_原価, true); }
         private void txt税込原価2_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税込原価2_1, txt税抜原価2_1, txt税分類2_1_原価, false); }
-        private void txt税抜原価1_3_LostFocus(object sender, EventArgs e) { Sub価格(txt税抜原価3_1, txt税込原価3_1, txt税分類3_1_原価, true); }
+        private void txt税抜原価3_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税抜原価3_1, txt税込原価3_1, txt税分類3_1_原価, true); }
         private void txt税込原価3_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税込原価3_1, txt税抜原価3_1, txt税分類3_1_原価, false); }
-        private void txt税抜売価1_1LostFocus(object sender, EventArgs e) { Sub価格(txt税抜売価1_1, txt税込売価1_1, txt税分類1_1_売価, true); }
+        private void txt税抜売価1_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税抜売価1_1, txt税込売価1_1, txt税分類1_1_売価, true); }
         private void txt税込売価1_1_LostFocus(object sender, EventArgs e) { Sub価格(txt税込売価1_1, txt税抜売価1_1, txt税分類1_1_売価, false); }
         private void txt税抜売価1_2_LostFocus(object sender, EventArgs e) { Sub価格(txt税抜売価1_2, txt税込売価1_2, txt税分類1_2_売価, true); }
         private void txt税込売価1_2_LostFocus(object sender, EventArgs e) { Sub価格(txt税込売価1_2, txt税抜売価1_2, txt税分類1_2_売価, false); }

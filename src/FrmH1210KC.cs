@@ -43,11 +43,9 @@ namespace H1210KC
         private NnsTextBox.NnsTextBox txt仕入先名1 { get { return _txt仕入先名1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _txt仕入先名1 = value; } }
 
         /// <summary>
-        /// The handler's name uses a full-width digit while the property uses an ASCII digit.
-        /// Rename them separately and keep the reference in this setter in step, or the setter will
-        /// no longer compile. Leaving this box runs the supplier-1 lookup.
+        /// Leaving this box runs the supplier-1 lookup.
         /// </summary>
-        private NnsTextBox.NnsTextBox txt仕入先1 { get { return _txt仕入先1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt仕入先１_LostFocus); if (_txt仕入先1 != null) _txt仕入先1.LostFocus -= EventHandler; _txt仕入先1 = value; if (_txt仕入先1 != null) _txt仕入先1.LostFocus += EventHandler; } }
+        private NnsTextBox.NnsTextBox txt仕入先1 { get { return _txt仕入先1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt仕入先1_LostFocus); if (_txt仕入先1 != null) _txt仕入先1.LostFocus -= EventHandler; _txt仕入先1 = value; if (_txt仕入先1 != null) _txt仕入先1.LostFocus += EventHandler; } }
 
         internal virtual System.Windows.Forms.Label lbl仕入先名_M { get { return _lbl仕入先名_M; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _lbl仕入先名_M = value; } }
 
@@ -103,11 +101,7 @@ namespace H1210KC
 
         internal virtual System.Windows.Forms.Label lbl税込売単価1 { get { return _lbl税込売単価1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _lbl税込売単価1 = value; } }
 
-        /// <summary>
-        /// The handler referenced here has no underscore before LostFocus, unlike its neighbours.
-        /// Use the name as written when renaming or searching.
-        /// </summary>
-        private NnsTextBox.NnsTextBox txt税抜売価1_1 { get { return _txt税抜売価1_1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt税抜売価1_1LostFocus); if (_txt税抜売価1_1 != null) _txt税抜売価1_1.LostFocus -= EventHandler; _txt税抜売価1_1 = value; if (_txt税抜売価1_1 != null) _txt税抜売価1_1.LostFocus += EventHandler; } }
+        private NnsTextBox.NnsTextBox txt税抜売価1_1 { get { return _txt税抜売価1_1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt税抜売価1_1_LostFocus); if (_txt税抜売価1_1 != null) _txt税抜売価1_1.LostFocus -= EventHandler; _txt税抜売価1_1 = value; if (_txt税抜売価1_1 != null) _txt税抜売価1_1.LostFocus += EventHandler; } }
 
         private NnsTextBox.NnsTextBox txt税込売価1_1 { get { return _txt税込売価1_1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt税込売価1_1_LostFocus); if (_txt税込売価1_1 != null) _txt税込売価1_1.LostFocus -= EventHandler; _txt税込売価1_1 = value; if (_txt税込売価1_1 != null) _txt税込売価1_1.LostFocus += EventHandler; } }
 
@@ -183,10 +177,9 @@ namespace H1210KC
         private NnsTextBox.NnsTextBox txt仕入先名3_0 { get { return _txt仕入先名3_0; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _txt仕入先名3_0 = value; } }
 
         /// <summary>
-        /// The handler for supplier 3 uses a full-width digit in its name, just as the handler for
-        /// supplier 2 does below. Leaving this box runs that supplier's lookup.
+        /// Leaving this box runs the supplier-3 lookup.
         /// </summary>
-        private NnsTextBox.NnsTextBox txt仕入先3_0 { get { return _txt仕入先3_0; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt仕入先３_0_LostFocus); if (_txt仕入先3_0 != null) _txt仕入先3_0.LostFocus -= EventHandler; _txt仕入先3_0 = value; if (_txt仕入先3_0 != null) _txt仕入先3_0.LostFocus += EventHandler; } }
+        private NnsTextBox.NnsTextBox txt仕入先3_0 { get { return _txt仕入先3_0; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt仕入先3_0_LostFocus); if (_txt仕入先3_0 != null) _txt仕入先3_0.LostFocus -= EventHandler; _txt仕入先3_0 = value; if (_txt仕入先3_0 != null) _txt仕入先3_0.LostFocus += EventHandler; } }
 
         private NnsTextBox.NnsTextBox txt仕入先名2_0 { get { return _txt仕入先名2_0; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _txt仕入先名2_0 = value; } }
 
@@ -194,7 +187,7 @@ namespace H1210KC
         /// Leaving this box runs the lookup for supplier 2. The name box txt仕入先名2_0 has no handler
         /// and only shows the result.
         /// </summary>
-        private NnsTextBox.NnsTextBox txt仕入先2_0 { get { return _txt仕入先2_0; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt仕入先２_0_LostFocus); if (_txt仕入先2_0 != null) _txt仕入先2_0.LostFocus -= EventHandler; _txt仕入先2_0 = value; if (_txt仕入先2_0 != null) _txt仕入先2_0.LostFocus += EventHandler; } }
+        private NnsTextBox.NnsTextBox txt仕入先2_0 { get { return _txt仕入先2_0; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler EventHandler = new System.EventHandler(txt仕入先2_0_LostFocus); if (_txt仕入先2_0 != null) _txt仕入先2_0.LostFocus -= EventHandler; _txt仕入先2_0 = value; if (_txt仕入先2_0 != null) _txt仕入先2_0.LostFocus += EventHandler; } }
 
         internal virtual System.Windows.Forms.Label lbl特売価格_0 { get { return _lbl特売価格_0; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _lbl特売価格_0 = value; } }
 

@@ -40,12 +40,12 @@ namespace H1210KC
             {
                 if (_txt仕入先1_0 != null)
                 {
-                    ((Control)_txt仕入先1_0).LostFocus -= txt仕入先1_0_LostFocus;
+                    _txt仕入先1_0.LostFocus -= txt仕入先1_0_LostFocus;
                 }
                 _txt仕入先1_0 = value;
                 if (_txt仕入先1_0 != null)
                 {
-                    ((Control)_txt仕入先1_0).LostFocus += txt仕入先1_0_LostFocus;
+                    _txt仕入先1_0.LostFocus += txt仕入先1_0_LostFocus;
                 }
             }
         }
@@ -65,12 +65,12 @@ namespace H1210KC
             {
                 if (_txt免税区分 != null)
                 {
-                    ((Control)_txt免税区分).LostFocus -= txt免税区分_LostFocus;
+                    _txt免税区分.LostFocus -= txt免税区分_LostFocus;
                 }
                 _txt免税区分 = value;
                 if (_txt免税区分 != null)
                 {
-                    ((Control)_txt免税区分).LostFocus += txt免税区分_LostFocus;
+                    _txt免税区分.LostFocus += txt免税区分_LostFocus;
                 }
             }
         }
@@ -88,12 +88,12 @@ namespace H1210KC
             {
                 if (_txt季節番号 != null)
                 {
-                    ((Control)_txt季節番号).LostFocus -= txt季節番号_LostFocus;
+                    _txt季節番号.LostFocus -= txt季節番号_LostFocus;
                 }
                 _txt季節番号 = value;
                 if (_txt季節番号 != null)
                 {
-                    ((Control)_txt季節番号).LostFocus += txt季節番号_LostFocus;
+                    _txt季節番号.LostFocus += txt季節番号_LostFocus;
                 }
             }
         }
@@ -105,12 +105,12 @@ namespace H1210KC
             {
                 if (_txtサイズ番号 != null)
                 {
-                    ((Control)_txtサイズ番号).LostFocus -= txtサイズ番号_LostFocus;
+                    _txtサイズ番号.LostFocus -= txtサイズ番号_LostFocus;
                 }
                 _txtサイズ番号 = value;
                 if (_txtサイズ番号 != null)
                 {
-                    ((Control)_txtサイズ番号).LostFocus += txtサイズ番号_LostFocus;
+                    _txtサイズ番号.LostFocus += txtサイズ番号_LostFocus;
                 }
             }
         }
@@ -122,12 +122,12 @@ namespace H1210KC
             {
                 if (_txtカラー番号 != null)
                 {
-                    ((Control)_txtカラー番号).LostFocus -= txtカラー番号_LostFocus;
+                    _txtカラー番号.LostFocus -= txtカラー番号_LostFocus;
                 }
                 _txtカラー番号 = value;
                 if (_txtカラー番号 != null)
                 {
-                    ((Control)_txtカラー番号).LostFocus += txtカラー番号_LostFocus;
+                    _txtカラー番号.LostFocus += txtカラー番号_LostFocus;
                 }
             }
         }
@@ -144,12 +144,12 @@ namespace H1210KC
             {
                 if (_txt品番 != null)
                 {
-                    ((Control)_txt品番).LostFocus -= txt品番_LostFocus;
+                    _txt品番.LostFocus -= txt品番_LostFocus;
                 }
                 _txt品番 = value;
                 if (_txt品番 != null)
                 {
-                    ((Control)_txt品番).LostFocus += txt品番_LostFocus;
+                    _txt品番.LostFocus += txt品番_LostFocus;
                 }
             }
         }
@@ -174,12 +174,12 @@ namespace H1210KC
             {
                 if (_txt担当者 != null)
                 {
-                    ((Control)_txt担当者).LostFocus -= txt担当者_LostFocus;
+                    _txt担当者.LostFocus -= txt担当者_LostFocus;
                 }
                 _txt担当者 = value;
                 if (_txt担当者 != null)
                 {
-                    ((Control)_txt担当者).LostFocus += txt担当者_LostFocus;
+                    _txt担当者.LostFocus += txt担当者_LostFocus;
                 }
             }
         }
@@ -198,12 +198,12 @@ namespace H1210KC
             {
                 if (_txtミックスマッチ != null)
                 {
-                    ((Control)_txtミックスマッチ).LostFocus -= txtミックスマッチ_LostFocus;
+                    _txtミックスマッチ.LostFocus -= txtミックスマッチ_LostFocus;
                 }
                 _txtミックスマッチ = value;
                 if (_txtミックスマッチ != null)
                 {
-                    ((Control)_txtミックスマッチ).LostFocus += txtミックスマッチ_LostFocus;
+                    _txtミックスマッチ.LostFocus += txtミックスマッチ_LostFocus;
                 }
             }
         }
@@ -217,12 +217,12 @@ namespace H1210KC
             {
                 if (_txt税区分仕入 != null)
                 {
-                    ((Control)_txt税区分仕入).LostFocus -= txt税区分仕入_LostFocus;
+                    _txt税区分仕入.LostFocus -= txt税区分仕入_LostFocus;
                 }
                 _txt税区分仕入 = value;
                 if (_txt税区分仕入 != null)
                 {
-                    ((Control)_txt税区分仕入).LostFocus += txt税区分仕入_LostFocus;
+                    _txt税区分仕入.LostFocus += txt税区分仕入_LostFocus;
                 }
             }
         }
@@ -234,12 +234,12 @@ namespace H1210KC
             {
                 if (_txt税区分売上 != null)
                 {
-                    ((Control)_txt税区分売上).LostFocus -= txt税区分売上_LostFocus;
+                    _txt税区分売上.LostFocus -= txt税区分売上_LostFocus;
                 }
                 _txt税区分売上 = value;
                 if (_txt税区分売上 != null)
                 {
-                    ((Control)_txt税区分売上).LostFocus += txt税区分売上_LostFocus;
+                    _txt税区分売上.LostFocus += txt税区分売上_LostFocus;
                 }
             }
         }
@@ -254,12 +254,12 @@ namespace H1210KC
             {
                 if (_txt定価 != null)
                 {
-                    ((Control)_txt定価).LostFocus -= txt定価_LostFocus;
+                    _txt定価.LostFocus -= txt定価_LostFocus;
                 }
                 _txt定価 = value;
                 if (_txt定価 != null)
                 {
-                    ((Control)_txt定価).LostFocus += txt定価_LostFocus;
+                    _txt定価.LostFocus += txt定価_LostFocus;
                 }
             }
         }
@@ -271,12 +271,12 @@ namespace H1210KC
             {
                 if (_txtメーカー != null)
                 {
-                    ((Control)_txtメーカー).LostFocus -= txtメーカー_LostFocus;
+                    _txtメーカー.LostFocus -= txtメーカー_LostFocus;
                 }
                 _txtメーカー = value;
                 if (_txtメーカー != null)
                 {
-                    ((Control)_txtメーカー).LostFocus += txtメーカー_LostFocus;
+                    _txtメーカー.LostFocus += txtメーカー_LostFocus;
                 }
             }
         }
@@ -288,12 +288,12 @@ namespace H1210KC
             {
                 if (_txt部門 != null)
                 {
-                    ((Control)_txt部門).LostFocus -= txt部門_LostFocus;
+                    _txt部門.LostFocus -= txt部門_LostFocus;
                 }
                 _txt部門 = value;
                 if (_txt部門 != null)
                 {
-                    ((Control)_txt部門).LostFocus += txt部門_LostFocus;
+                    _txt部門.LostFocus += txt部門_LostFocus;
                 }
             }
         }
@@ -305,12 +305,12 @@ namespace H1210KC
             {
                 if (_txtクラス != null)
                 {
-                    ((Control)_txtクラス).LostFocus -= txtクラス_LostFocus;
+                    _txtクラス.LostFocus -= txtクラス_LostFocus;
                 }
                 _txtクラス = value;
                 if (_txtクラス != null)
                 {
-                    ((Control)_txtクラス).LostFocus += txtクラス_LostFocus;
+                    _txtクラス.LostFocus += txtクラス_LostFocus;
                 }
             }
         }
@@ -323,7 +323,7 @@ namespace H1210KC
             {
                 if (_txt商品名 != null)
                 {
-                    ((Control)_txt商品名).LostFocus -= txt商品名_LostFocus;
+                    _txt商品名.LostFocus -= txt商品名_LostFocus;
                     // The furigana handler is detached and attached together with LostFocus, so
                     // both events always follow the current product name box.
                     _txt商品名.NnsFurigana -= txt商品名_NnsFurigana;
@@ -331,7 +331,7 @@ namespace H1210KC
                 _txt商品名 = value;
                 if (_txt商品名 != null)
                 {
-                    ((Control)_txt商品名).LostFocus += txt商品名_LostFocus;
+                    _txt商品名.LostFocus += txt商品名_LostFocus;
                     _txt商品名.NnsFurigana += txt商品名_NnsFurigana;
                 }
             }
@@ -346,14 +346,14 @@ namespace H1210KC
                 // have to be swapped as a pair.
                 if (_txtサブ商品 != null)
                 {
-                    ((Control)_txtサブ商品).GotFocus -= txtサブ商品_GotFocus;
-                    ((Control)_txtサブ商品).LostFocus -= txtサブ商品_LostFocus;
+                    _txtサブ商品.GotFocus -= txtサブ商品_GotFocus;
+                    _txtサブ商品.LostFocus -= txtサブ商品_LostFocus;
                 }
                 _txtサブ商品 = value;
                 if (_txtサブ商品 != null)
                 {
-                    ((Control)_txtサブ商品).GotFocus += txtサブ商品_GotFocus;
-                    ((Control)_txtサブ商品).LostFocus += txtサブ商品_LostFocus;
+                    _txtサブ商品.GotFocus += txtサブ商品_GotFocus;
+                    _txtサブ商品.LostFocus += txtサブ商品_LostFocus;
                 }
             }
         }

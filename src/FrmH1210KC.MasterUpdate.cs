@@ -607,9 +607,8 @@ namespace H1210KC
             bool CheckChangedSyohn_H = false;
             // A fresh reader with a one-element data array is built so the stored row can be read
             // without overwriting the shared gobjSyohn_h record that the update will write.
-            var clsSyohn = new clsSYOHN_H.mclsSYOHN_H();
-            clsSyohn.mudtSYOHN_H = new clsSYOHN_H.mclsSYOHN_H.Data[1];
-            var objSyohn_h = clsSyohn;
+            var objSyohn_h = new clsSYOHN_H.mclsSYOHN_H();
+            objSyohn_h.mudtSYOHN_H = new clsSYOHN_H.mclsSYOHN_H.Data[1];
             objSyohn_h.mcnnMate = ModH1210KC_Main.gobjCommDB.mcnnMate;
             objSyohn_h.mobjcommDB = ModH1210KC_Main.gobjCommDB;
             objSyohn_h.mudtSYOHN_H[0].mintKAISYA = ModH1210KC_Main.gintIni会社;
@@ -617,7 +616,7 @@ namespace H1210KC
             // Conversions.ToLong throws if the product text is empty or not numeric; other methods
             // here use Conversion.Val, which yields zero instead.
             objSyohn_h.mudtSYOHN_H[0].mlngCD = Conversions.ToLong(txt商品.Text);
-            clsSyohn.fnc発注商品_get();
+            objSyohn_h.fnc発注商品_get();
             // 店舗が現在の店舗以外の場合
             if (intTENPO != ModH1210KC_Main.gintTENPO)
             {
@@ -661,8 +660,6 @@ namespace H1210KC
                 if (Operators.CompareString(txt前回発注日.Text, Strings.Format(objSyohn_h.mudtSYOHN_H[0].mintZHADATE, "0000/00/00"), false) != 0)
                     CheckChangedSyohn_H = true;
             }
-
-            objSyohn_h = null;
 
             return CheckChangedSyohn_H;
 
